@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace WelmeRa.ACME
+{
+    public class ACME_CloseBrowser : Activity
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace WelmeRa.Framework
+{
+    public class InitAllApplications : Activity
+    {
+    }
+}

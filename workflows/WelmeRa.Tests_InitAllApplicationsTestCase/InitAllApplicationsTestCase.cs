@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace WelmeRa.Tests
+{
+    public class InitAllApplicationsTestCase : Activity
+    {
+    }
+}

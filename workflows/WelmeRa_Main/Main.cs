@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace WelmeRa
+{
+    public class Main : Activity
+    {
+    }
+}
